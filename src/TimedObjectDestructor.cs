@@ -3,6 +3,8 @@ using System;
 
 [System.Serializable]
 public partial class TimedObjectDestructor : MonoBehaviour {
+	public float timeOut;
+	public bool detachChildren;
 	public TimedObjectDestructor() {
 		timeOut = 1.0f;
 	}
